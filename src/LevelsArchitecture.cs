@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class LevelsArchitecture : MonoBehaviour
+{
+    public void EnemyB() => Debug.Log("Enemy B is out");
+}
