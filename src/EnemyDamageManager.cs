@@ -5,10 +5,13 @@ using UnityEngine;
 
 public class EnemyDamageManager : MonoBehaviour
 {
+    private bool hit;
+
     private void OnTriggerEnter(Collider other)
     {
-        if (other.gameObject.tag == "Player")
+        if (other.gameObject.tag == "Player" && !hit)
         {
+            hit = true;
             Debug.Log("Collided with" + other.gameObject.name);
             Debug.Log("About to stop splinemove");
             gameObject.GetComponent<splineMove>().Stop();

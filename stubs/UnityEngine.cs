@@ -4,10 +4,7 @@ using System.Linq;
 using System.Reflection;
 namespace UnityEngine;
 
-public class Collider
-{
-    public GameObject gameObject;
-}
+public record Collider(GameObject gameObject);
 
 public class Rigidbody
 {
